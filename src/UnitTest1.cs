@@ -44,10 +44,10 @@ namespace Calvonia.Authority.Test
         [TestMethod()]
         public void CreateTest()
         {
-            // Nothing is asserted here, so the test passes as long as constructing the manager and
-            // the model throws nothing.
             UserManager target = new UserManager();
             User model = new User { Login_Name = "testuser" ,Login_Password="password",Name="testuser",Register_Date = DateTime.Now};
+            target.Create(model);
+            Assert.AreEqual("testuser", new UserManager().Get(model.Id).Login_Name);
         }
 
         /// <summary>
@@ -57,9 +57,10 @@ namespace Calvonia.Authority.Test
         public void DeleteTest()
         {
             UserManager target = new UserManager();
-            User model = null;
-            // Assert.Inconclusive throws, so this test always reports inconclusive, never passed.
-            Assert.Inconclusive("无法验证不返回值的方法。");
+            User model = new User { Login_Name = "deleted" };
+            target.Create(model);
+            target.Delete(model);
+            Assert.IsNull(new UserManager().Get(model.Id));
         }
 
         /// <summary>
@@ -70,10 +71,12 @@ namespace Calvonia.Authority.Test
         {
             UserManager target = new UserManager();
             string id = string.Empty;
-            // The id is empty. If Delete throws on it, the test fails; otherwise it ends
-            // inconclusive.
+            // No user has the empty id: Delete deletes nothing and throws nothing.
             target.Delete(id);
-            Assert.Inconclusive("无法验证不返回值的方法。");
+            User model = new User { Login_Name = "deleted" };
+            target.Create(model);
+            target.Delete(model.Id);
+            Assert.IsNull(new UserManager().Get(model.Id));
         }
 
         /// <summary>
@@ -82,6 +85,7 @@ namespace Calvonia.Authority.Test
         [TestMethod()]
         public void GetTest()
         {
+            Assert.IsNull(new UserManager().Get(Guid.NewGuid().ToString()));
         }
 
         /// <summary>
@@ -91,8 +95,11 @@ namespace Calvonia.Authority.Test
         public void UpdateTest()
         {
             UserManager target = new UserManager();
-            User model = null;
-            Assert.Inconclusive("无法验证不返回值的方法。");
+            User model = new User { Login_Name = "updated", Name = "old" };
+            target.Create(model);
+            model.Name = "new";
+            target.Update(model);
+            Assert.AreEqual("new", new UserManager().Get(model.Id).Name);
         }
 
     }
@@ -132,6 +139,7 @@ namespace Calvonia.Authority.Test
         [TestMethod()]
         public void IsExistTest()
         {
+            new UserManager().Create(new User { Login_Name = "testuser", Login_Password = "password11" });
             IRepository<Function> roleRepo = null;
             IRepository<User> userRepo = new Repository<User>();
             IRepository<Role> functionRepo = null;
@@ -142,10 +150,10 @@ namespace Calvonia.Authority.Test
             string loginPassword = "password11";
             bool expected = true;
             bool actual;
-            // The test expects true, so the user data behind Repository<User> must hold a record
-            // matching both this login name and this password.
+            // The user created above matches both this login name and this password.
             actual = target.IsExist(loginName, loginPassword);
             Assert.AreEqual(expected, actual);
+            Assert.IsFalse(target.IsExist(loginName, "wrong"));
         }
     }
 }
