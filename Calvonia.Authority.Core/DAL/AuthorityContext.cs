@@ -12,9 +12,14 @@ namespace Calvonia.Authority.Core.DAL
         public DbSet<Role> Roles { get; set; }
         public DbSet<Function> Functions { get; set; }
 
+        private static bool created;
+
         public AuthorityContext()
         {
+            if (created)
+                return;
             Database.EnsureCreated();
+            created = true;
         }
 
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
