@@ -140,12 +140,12 @@ namespace Calvonia.Authority.Test
         public void IsExistTest()
         {
             new UserManager().Create(new User { Login_Name = "testuser", Login_Password = "password11" });
-            IRepository<Function> roleRepo = null;
+            IRepository<Function> functionRepo = null;
             IRepository<User> userRepo = new Repository<User>();
-            IRepository<Role> functionRepo = null;
+            IRepository<Role> roleRepo = null;
             // Only the user repository is real. The role and function repositories are null, so
             // any use of them inside IsExist would throw.
-            LoginManager target = new LoginManager(roleRepo, userRepo, functionRepo);
+            LoginManager target = new LoginManager(functionRepo, userRepo, roleRepo);
             string loginName = "testuser";
             string loginPassword = "password11";
             bool expected = true;

@@ -5,15 +5,15 @@ namespace Calvonia.Authority.Core.BLL.Auth.Impl
 {
     public class LoginManager
     {
-        private readonly IRepository<Function> roleRepo;
+        private readonly IRepository<Function> functionRepo;
         private readonly IRepository<User> userRepo;
-        private readonly IRepository<Role> functionRepo;
+        private readonly IRepository<Role> roleRepo;
 
-        public LoginManager(IRepository<Function> roleRepo, IRepository<User> userRepo, IRepository<Role> functionRepo)
+        public LoginManager(IRepository<Function> functionRepo, IRepository<User> userRepo, IRepository<Role> roleRepo)
         {
-            this.roleRepo = roleRepo;
-            this.userRepo = userRepo;
             this.functionRepo = functionRepo;
+            this.userRepo = userRepo;
+            this.roleRepo = roleRepo;
         }
 
         /// <returns>True when a stored user has both that login name and that password.</returns>
